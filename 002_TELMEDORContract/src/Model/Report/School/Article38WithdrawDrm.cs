@@ -1,0 +1,27 @@
+namespace TELMEDOR.Contract.Model.Report.School
+{
+    /// <summary>
+    /// One student row for the withdrawal report. The dates are non-nullable, so a date that was
+    /// never set reads as DateTime.MinValue, not null.
+    /// </summary>
+    public class Article38WithdrawDrm
+    {
+        public long student_id { get; set; }
+        public string name_kanji { get; set; }
+        public string name_en { get; set; }
+        public string nation_code { get; set; }
+        public DateTime birth_date { get; set; }
+        public int gender_id { get; set; }
+        public string foreigner_reg_no { get; set; }
+        public DateTime admission_date { get; set; }
+        public DateTime graduation_date { get; set; }
+        /// <summary>
+        /// Compare against DateTime.MinValue to tell "no withdrawal" apart from a real date.
+        /// </summary>
+        public DateTime withdrawal_date { get; set; }
+        public int dropout_id { get; set; }
+        public int reason_id { get; set; }
+        public string reason_remark { get; set; }
+        public string withdrawal_remark { get; set; }
+    }
+}

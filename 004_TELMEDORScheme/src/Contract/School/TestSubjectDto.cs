@@ -1,0 +1,17 @@
+namespace TELMEDOR.Scheme.Contract.School;
+
+/// <summary>
+/// Test subject; usage_flag decides whether it is in use, and sort_key sets its order.
+/// </summary>
+public class TestSubjectDto : ContractDto, ISortKeyDto
+{
+    public int subject_id { get; set; }
+
+    public string subject_name { get; set; } = null!;
+
+    public string subject_name_en { get; set; } = null!;
+
+    public bool usage_flag { get; set; }
+
+    public int sort_key { get; set; }
+}

@@ -1,0 +1,17 @@
+namespace TELMEDOR.Scheme.Model.Data.Main;
+
+/// <summary>
+/// Fields sent at login. Password is carried as given.
+/// </summary>
+public class LoginRequestDam
+{
+    public int SchoolId { get; set; }
+    public int SchoolNo { get; set; }
+    public string StaffCode { get; set; }
+    public string Password { get; set; }
+    public string VolumeNo { get; set; }
+    public string MachineName { get; set; }
+    public string LocalIp { get; set; }
+    public string Version { get; set; }
+    public string SVersion { get; set; }
+}

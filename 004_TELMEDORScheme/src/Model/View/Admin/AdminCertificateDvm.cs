@@ -1,0 +1,14 @@
+using TELMEDOR.Scheme.Contract.Admin;
+using TELMEDOR.Scheme.Contract.Common;
+using System.Text.Json.Serialization;
+
+namespace TELMEDOR.Scheme.Model.View.Admin
+{
+    /// <summary>
+    /// Adds the name of the creator.
+    /// </summary>
+    public class AdminCertificateDvm : AdminCertificateDto
+    {
+        public string creator_name { get; set; } = null!;
+    }
+}

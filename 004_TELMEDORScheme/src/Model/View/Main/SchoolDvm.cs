@@ -1,0 +1,13 @@
+using TELMEDOR.Scheme.Contract.Main;
+using TELMEDOR.Scheme.Contract.Common;
+
+
+namespace TELMEDOR.Scheme.Model.View.Main;
+
+/// <summary>
+/// Adds a state string to the school shape.
+/// </summary>
+public class SchoolDvm : SchoolDto
+{
+    public string? state { get; set; }
+}
