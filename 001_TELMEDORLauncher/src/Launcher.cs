@@ -26,8 +26,10 @@ internal static class ApplicationConfiguration
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+#if NET
         Application.SetHighDpiMode(HighDpiMode.DpiUnaware);
         Application.SetDefaultFont(new Font(new FontFamily("Yu Gothic UI"), 9.75f, FontStyle.Regular, GraphicsUnit.Point));
+#endif
     }
 }
 namespace TELMEDOR.Launcher

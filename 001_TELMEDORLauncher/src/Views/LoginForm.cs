@@ -99,18 +99,14 @@ namespace TELMEDOR.Launcher.Views
             if (res.success)
             {
                 this.DialogResult = DialogResult.OK;
-                // On a warning UserSession stays unset even when the user answers Yes, so the
-                // caller gets OK with no session data.
+                // On a warning the user decides: Yes continues with the session, No cancels.
                 if (res.error < 0)
                 {
                     var answer = JMessage.MessageShow($"{res.message}\r\nずっと実行しますか？", "Educator Engine", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                     if (answer == DialogResult.No)
                         this.DialogResult = DialogResult.Cancel;
                 }
-                else
-                {
-                    this.UserSession = res.data;
-                }
+                this.UserSession = res.data;
 
                 this.Close();
             }

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TELMEDOR.Launcher.Tests
+{
+    /// <summary>
+    /// Runs launcher code on its own UI thread and answers the message boxes it opens, as a user would.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, Any).GetValue(owner);
+
+        public static object Call(object owner, string name, params object[] args) =>
+            (owner as Type ?? owner.GetType()).GetMethod(name, Any).Invoke(owner is Type ? null : owner, args);
+
+        /// <summary>
+        /// Runs body on a new STA thread; each message box shown meanwhile is answered with the next
+        /// answer (OK when none is left). Returns the texts of the boxes, in order.
+        /// </summary>
+        public static List<string> Run(Action body, params DialogResult[] answers)
+        {
+            var texts = new List<string>();
+            var pending = new Queue<DialogResult>(answers);
+            var handled = new HashSet<Form>();
+            Exception failure = null;
+            var done = false;
+            var thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception ex) { failure = ex; }
+                finally { done = true; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            var deadline = DateTime.Now.AddSeconds(60);
+            while (!done && DateTime.Now < deadline)
+            {
+                Thread.Sleep(100);
+                foreach (var box in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible))
+                {
+                    if (!handled.Add(box)) continue;
+                    texts.Add(string.Join("\n", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    var answer = pending.Count > 0 ? pending.Dequeue() : DialogResult.OK;
+                    box.BeginInvoke(new Action(() => box.DialogResult = answer));
+                }
+            }
+            Assert.True(done, "the launcher did not finish within 60 seconds");
+            if (failure != null) throw new TargetInvocationException(failure);
+            return texts;
+        }
+
+        /// <summary>
+        /// Calls act on the first open form of type T, on that form's thread, once it is shown.
+        /// </summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            new Thread(() =>
+            {
+                var deadline = DateTime.Now.AddSeconds(30);
+                while (DateTime.Now < deadline)
+                {
+                    var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+                    if (form != null) { form.BeginInvoke(new Action(() => act(form))); return; }
+                    Thread.Sleep(100);
+                }
+            }) { IsBackground = true }.Start();
+        }
+    }
+}
