@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Starts the launcher with the stand-ins it needs (login stand-in), on $DISPLAY or else under Xvfb.
+# Starts the launcher with the stand-ins it needs (login stand-in, FTP server with the MainApp stand-in), on $DISPLAY or else under Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 dotnet build 001_TELMEDORLauncher/TELMEDOR.Launcher.csproj
 dotnet build stubs/LoginServer/LoginServer.csproj
+dotnet build stubs/MainApp/MainApp.csproj
 source scripts/servers.sh
 launcher=001_TELMEDORLauncher/bin/Debug/net48/TELMEDOR.Launcher.exe
 if [ -n "${DISPLAY:-}" ]; then

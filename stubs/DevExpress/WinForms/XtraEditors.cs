@@ -154,6 +154,18 @@ namespace DevExpress.XtraEditors
         }
         public FormIconOptions IconOptions { get; }
         public AppearanceObject Appearance { get; }
+
+        bool loaded;
+        /// <summary>
+        /// Load is raised once, as on Windows; Mono raises it again when the handle is recreated
+        /// (for example when ShowInTaskbar changes).
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loaded) return;
+            loaded = true;
+            base.OnLoad(e);
+        }
     }
 
     public class LabelControl : Label
