@@ -10,4 +10,4 @@ source scripts/servers.sh
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 home=$(mktemp -d)
 cd tests/TELMEDOR.Launcher.Tests/bin/Debug/net48
-HOME=$home MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" TELMEDOR.Launcher.Tests.dll
+HOME=$home MONO_IOMAP=all timeout 600 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" TELMEDOR.Launcher.Tests.dll

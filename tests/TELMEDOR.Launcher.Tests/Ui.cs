@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -23,7 +24,20 @@ namespace TELMEDOR.Launcher.Tests
             (owner as Type ?? owner.GetType()).GetMethod(name, Any).Invoke(owner is Type ? null : owner, args);
 
         /// <summary>
-        /// Runs body on a new STA thread; each message box shown meanwhile is answered with the next
+        /// One STA thread runs all launcher code, as in the program: Mono binds Windows Forms'
+        /// synchronization context to the first thread that uses it.
+        /// </summary>
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() => { foreach (var action in work.GetConsumingEnumerable()) action(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Runs body on the UI thread; each message box shown meanwhile is answered with the next
         /// answer (OK when none is left). Returns the texts of the boxes, in order.
         /// </summary>
         public static List<string> Run(Action body, params DialogResult[] answers)
@@ -33,14 +47,17 @@ namespace TELMEDOR.Launcher.Tests
             var handled = new HashSet<Form>();
             Exception failure = null;
             var done = false;
-            var thread = new Thread(() =>
+            work.Add(() =>
             {
-                try { body(); }
+                try
+                {
+                    body();
+                    // Takes up the quit that Application.Exit leaves, as a new process would start clean.
+                    Application.DoEvents();
+                }
                 catch (Exception ex) { failure = ex; }
                 finally { done = true; }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
             var deadline = DateTime.Now.AddSeconds(60);
             while (!done && DateTime.Now < deadline)
             {

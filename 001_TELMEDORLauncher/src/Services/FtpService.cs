@@ -60,7 +60,7 @@ namespace TELMEDOR.Launcher.Services
                     return (true, $"{results.Count(r => r.IsSuccess)} 件のファイルをダウンロードしました。");
                 }
             }
-            catch (OperationCanceledException)
+            catch (Exception) when (cancellation.IsCancellationRequested)
             {
                 return (false, "ダウンロードを中断しました。");
             }
