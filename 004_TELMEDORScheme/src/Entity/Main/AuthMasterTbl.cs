@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using TELMEDOR.Scheme.Library;
 using Microsoft.EntityFrameworkCore;
 
 namespace TELMEDOR.Scheme.Entity.Main;

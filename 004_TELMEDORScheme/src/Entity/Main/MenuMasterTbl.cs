@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using TELMEDOR.Scheme.Library;
 using Microsoft.EntityFrameworkCore;
 
 namespace TELMEDOR.Scheme.Entity.Main;

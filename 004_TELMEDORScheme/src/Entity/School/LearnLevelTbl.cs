@@ -1,4 +1,3 @@
-using TELMEDOR.Scheme.Extensions;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

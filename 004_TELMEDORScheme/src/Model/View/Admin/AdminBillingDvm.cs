@@ -1,5 +1,4 @@
 using TELMEDOR.Scheme.Contract.Admin;
-using TELMEDOR.Scheme.Contract.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Numerics;

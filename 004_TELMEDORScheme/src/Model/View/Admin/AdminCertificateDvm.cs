@@ -1,5 +1,4 @@
 using TELMEDOR.Scheme.Contract.Admin;
-using TELMEDOR.Scheme.Contract.Common;
 using System.Text.Json.Serialization;
 
 namespace TELMEDOR.Scheme.Model.View.Admin

@@ -1,4 +1,3 @@
-using TELMEDOR.Scheme.Contract.Common;
 using TELMEDOR.Scheme.Contract.Main;
 using System;
 

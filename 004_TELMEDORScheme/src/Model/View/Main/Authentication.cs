@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using TELMEDOR.Scheme.Contract.Main;
-using TELMEDOR.Scheme.Contract.Common;
 using System.Text.Json.Serialization;
 
 namespace TELMEDOR.Scheme.Model.View.Main;

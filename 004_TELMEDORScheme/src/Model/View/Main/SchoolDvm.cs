@@ -1,5 +1,4 @@
 using TELMEDOR.Scheme.Contract.Main;
-using TELMEDOR.Scheme.Contract.Common;
 
 
 namespace TELMEDOR.Scheme.Model.View.Main;
