@@ -4,5 +4,5 @@ set -euo pipefail
 packages="mono-devel xvfb xauth libgdiplus python3-pyftpdlib"
 if ! dpkg -s $packages >/dev/null 2>&1; then
   apt-get update
-  DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends $packages
+  DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
 fi
