@@ -18,15 +18,18 @@ wait_port() {
 
 logins=stubs/LoginServer/logins.json
 ftp_root=$(mktemp -d)
-/usr/bin/python3 - "$logins" "$ftp_root" stubs/MainApp/bin/Debug/net48 <<'PY'
+# Lays out the tree and prints the FTP user and password the data file hands out.
+ftp_user=$(/usr/bin/python3 - "$logins" "$ftp_root" stubs/MainApp/bin/Debug/net48 <<'PY'
 import json, os, shutil, sys
 logins, root, app = sys.argv[1:]
-for school in json.load(open(logins, encoding="utf-8"))["schools"]:
+schools = json.load(open(logins, encoding="utf-8"))["schools"]
+for school in schools:
     folder = os.path.join(root, school["ftpPath"], "production", "%04d" % school["schoolId"],
                           school["lastVersion"].replace(".", ""), "binary")
     shutil.copytree(app, folder, dirs_exist_ok=True)
+print(schools[0]["ftpUserId"], schools[0]["ftpPassword"])
 PY
-ftp_user=$(/usr/bin/python3 -c 'import json,sys; s=json.load(open(sys.argv[1], encoding="utf-8"))["schools"][0]; print(s["ftpUserId"], s["ftpPassword"])' "$logins")
+)
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$ftp_root" -u "${ftp_user% *}" -P "${ftp_user#* }" > "${TMPDIR:-/tmp}/telmedor-ftp.log" 2>&1 &
 pids+=($!)
 dotnet stubs/LoginServer/bin/Debug/net10.0/LoginServer.dll 5080 "$logins" > "${TMPDIR:-/tmp}/telmedor-login.log" 2>&1 &

@@ -12,20 +12,12 @@ namespace TELMEDOR.Launcher.Tests
     /// </summary>
     public class LoginTests
     {
-        /// <summary>Fills the LoginForm as a user would and submits it with Enter in the password box.</summary>
+        /// <summary>Shows a LoginForm and logs in on it as a user would.</summary>
         static (UserLauncherDam session, DialogResult result) LogIn(string schoolId, string staffCode, string password, bool save = false)
         {
             using (var form = new LoginForm())
             {
-                form.Shown += (s, e) =>
-                {
-                    Ui.Field<TextBox>(form, "tbxSchoolId").Text = schoolId;
-                    Ui.Field<TextBox>(form, "tbxStaffCode").Text = staffCode;
-                    var passwordBox = Ui.Field<TextBox>(form, "tbxPassword");
-                    passwordBox.Text = password;
-                    Ui.Field<CheckBox>(form, "ckxSaveOk").Checked = save;
-                    Ui.Call(form, "tbxPassword_KeyDown", passwordBox, new KeyEventArgs(Keys.Enter));
-                };
+                form.Shown += (s, e) => Ui.LogIn(form, schoolId, staffCode, password, save);
                 var result = form.ShowDialog();
                 return (form.UserSession, result);
             }
@@ -36,7 +28,7 @@ namespace TELMEDOR.Launcher.Tests
         {
             var shown = false;
             Ui.WhenShown<LoginForm>(form => { shown = true; Ui.Call(form, "FLogin_KeyDown", form, new KeyEventArgs(Keys.Escape)); });
-            var boxes = Ui.Run(() => Ui.Call(typeof(LauncherForm).Assembly.GetType("TELMEDOR.Launcher.Program"), "Main", new object[] { new string[0] }));
+            var boxes = Ui.StartLauncher();
             Assert.True(shown);
             Assert.Empty(boxes);
             Assert.True(SingleInstance.Start(), "the launcher released its single-instance port");

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using TELMEDOR.Launcher.Views;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -73,6 +74,21 @@ namespace TELMEDOR.Launcher.Tests
             Assert.True(done, "the launcher did not finish within 60 seconds");
             if (failure != null) throw new TargetInvocationException(failure);
             return texts;
+        }
+
+        /// <summary>Starts the launcher as its Main does; returns the message boxes it showed.</summary>
+        public static List<string> StartLauncher() =>
+            Run(() => Call(typeof(LauncherForm).Assembly.GetType("TELMEDOR.Launcher.Program"), "Main", new object[] { new string[0] }));
+
+        /// <summary>Fills a shown LoginForm as a user would and submits it with Enter in the password box.</summary>
+        public static void LogIn(LoginForm form, string schoolId, string staffCode, string password, bool save = false)
+        {
+            Field<TextBox>(form, "tbxSchoolId").Text = schoolId;
+            Field<TextBox>(form, "tbxStaffCode").Text = staffCode;
+            var passwordBox = Field<TextBox>(form, "tbxPassword");
+            passwordBox.Text = password;
+            Field<CheckBox>(form, "ckxSaveOk").Checked = save;
+            Call(form, "tbxPassword_KeyDown", passwordBox, new KeyEventArgs(Keys.Enter));
         }
 
         /// <summary>

@@ -44,16 +44,9 @@ namespace TELMEDOR.Launcher.Tests
             Directory.CreateDirectory(VersionFolder(1, "0.9"));
             Settings.Default.LastStatuses = "";
             Settings.Default.Save();
-            Ui.WhenShown<LoginForm>(form =>
-            {
-                Ui.Field<TextBox>(form, "tbxSchoolId").Text = "1";
-                Ui.Field<TextBox>(form, "tbxStaffCode").Text = "st001";
-                var password = Ui.Field<TextBox>(form, "tbxPassword");
-                password.Text = "pass1234";
-                Ui.Call(form, "tbxPassword_KeyDown", password, new KeyEventArgs(Keys.Enter));
-            });
+            Ui.WhenShown<LoginForm>(form => Ui.LogIn(form, "1", "st001", "pass1234"));
 
-            var boxes = Ui.Run(() => Ui.Call(typeof(LauncherForm).Assembly.GetType("TELMEDOR.Launcher.Program"), "Main", new object[] { new string[0] }));
+            var boxes = Ui.StartLauncher();
 
             Assert.Empty(boxes);
             var client = RunningClients().Single();

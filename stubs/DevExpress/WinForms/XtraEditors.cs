@@ -17,14 +17,10 @@ namespace DevExpress.Utils.DragDrop { internal static class Namespace { } }
 
 namespace DevExpress.Utils.Svg
 {
-    /// <summary>Keeps the SVG bytes; the stand-in does not draw them.</summary>
+    /// <summary>Loaded from the forms' resources; the stand-in does not draw it.</summary>
     public class SvgImage
     {
-        readonly byte[] data;
-        public SvgImage(Stream stream)
-        {
-            using (var copy = new MemoryStream()) { stream.CopyTo(copy); data = copy.ToArray(); }
-        }
+        public SvgImage(Stream stream) { }
     }
 }
 
