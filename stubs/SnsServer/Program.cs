@@ -3,7 +3,8 @@
 // protocol (form-encoded requests, XML answers) for the four actions AmazonService uses:
 // CreatePlatformEndpoint, GetEndpointAttributes, SetEndpointAttributes and Publish. Endpoints are
 // kept in memory; an unknown endpoint, a missing parameter or a JSON message without "default"
-// is answered with SNS's error document.
+// is answered with SNS's error document. Each published message is recorded in memory too, and
+// GET /messages/{MessageId} answers it (target ARN and message) as JSON.
 // Usage: SnsServer [port]   (default 4575)
 using System.Net;
 using System.Security;
@@ -13,6 +14,7 @@ using System.Web;
 
 var port = args.Length > 0 ? int.Parse(args[0]) : 4575;
 var endpoints = new Dictionary<string, Dictionary<string, string>>();
+var messages = new Dictionary<string, Dictionary<string, string>>();
 var listener = new HttpListener();
 listener.Prefixes.Add($"http://127.0.0.1:{port}/");
 listener.Start();
@@ -21,6 +23,15 @@ Console.WriteLine($"SNS stand-in on http://127.0.0.1:{port}/");
 while (true)
 {
     var context = listener.GetContext();
+    if (context.Request.HttpMethod == "GET")
+    {
+        var found = messages.TryGetValue(context.Request.Url.Segments.Last(), out var recorded);
+        context.Response.StatusCode = found ? 200 : 404;
+        context.Response.ContentType = "application/json";
+        context.Response.OutputStream.Write(JsonSerializer.SerializeToUtf8Bytes(recorded));
+        context.Response.Close();
+        continue;
+    }
     string body;
     using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
         body = reader.ReadToEnd();
@@ -93,7 +104,9 @@ string Handle(string action, System.Collections.Specialized.NameValueCollection 
                     throw new SnsError(400, "InvalidParameter", "Invalid parameter: Message Structure - JSON message body failed to parse");
                 }
             }
-            return $"<MessageId>{Guid.NewGuid()}</MessageId>";
+            var messageId = Guid.NewGuid().ToString();
+            messages[messageId] = new Dictionary<string, string> { ["TargetArn"] = form["TargetArn"], ["Message"] = message };
+            return $"<MessageId>{messageId}</MessageId>";
         }
         default:
             throw new SnsError(400, "InvalidAction", $"The action {action} is not valid for this endpoint.");

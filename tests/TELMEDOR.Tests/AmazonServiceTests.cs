@@ -1,3 +1,8 @@
+using System.Text;
+using System.Text.Json;
+using Amazon;
+using Amazon.SimpleNotificationService;
+using Amazon.SimpleNotificationService.Model;
 using Microsoft.Extensions.Configuration;
 using TELMEDOR.Domain.Service;
 using Xunit;
@@ -10,11 +15,12 @@ namespace TELMEDOR.Tests;
 /// </summary>
 public class AmazonServiceTests
 {
+    const string sns = "http://127.0.0.1:4575";
     static readonly string mailDrop = Path.Combine(Path.GetTempPath(), "telmedor-mail-" + Guid.NewGuid());
 
     static AmazonService Service()
     {
-        Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL_SNS", "http://127.0.0.1:4575");
+        Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL_SNS", sns);
         Environment.SetEnvironmentVariable("SES_MAIL_DROP", mailDrop);
         return new AmazonService(new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
         {
@@ -25,49 +31,70 @@ public class AmazonServiceTests
         }).Build());
     }
 
+    // What the SNS stand-in holds for an endpoint, read with the real SNS client.
+    static async Task<Dictionary<string, string>> Attributes(string endpointArn) =>
+        (await new AmazonSimpleNotificationServiceClient("test-key", "test-secret", RegionEndpoint.APNortheast1)
+            .GetEndpointAttributesAsync(new GetEndpointAttributesRequest { EndpointArn = endpointArn })).Attributes;
+
     [Fact]
-    public async Task MailIsDroppedWithBothBodiesAndARecipientIsRequired()
+    public async Task MailLandsInTheDropAndAPushReachesTheDeviceEndpoint()
     {
         var service = Service();
-        var sent = await service.SendSesMailAsync(new List<string> { "student@school.example" }, "出席のお知らせ", "本文", "<p>本文</p>");
+        var sent = await service.SendSesMailAsync(new List<string> { "student@school.example", "parent@school.example" }, "出席のお知らせ", "本文です", "<p>本文です</p>");
         Assert.True(sent.success, sent.message);
         var mail = File.ReadAllText(Path.Combine(mailDrop, sent.data + ".eml"));
         Assert.Contains("From: office@school.example", mail);
-        Assert.Contains("To: student@school.example", mail);
-        Assert.Contains("<p>本文</p>", mail);
+        Assert.Contains("To: student@school.example, parent@school.example", mail);
+        Assert.Contains("Subject: =?utf-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes("出席のお知らせ")) + "?=", mail);
+        Assert.Contains("text/plain; charset=utf-8\r\n\r\n本文です", mail);
+        Assert.Contains("text/html; charset=utf-8\r\n\r\n<p>本文です</p>", mail);
 
-        var noRecipient = await service.SendSesMailAsync(new List<string>(), "s", "t", "h");
-        Assert.False(noRecipient.success);
-        Assert.Equal(1184, noRecipient.error);
-    }
-
-    [Fact]
-    public async Task DeviceEndpointsAreCreatedReusedAndPushedTo()
-    {
-        var service = Service();
-        var created = await service.GetSnsEndpointAsync("device-token-1", false);
-        Assert.True(created.success, created.message);
-
-        var same = await service.CheckSnsEndpointAsync(created.data, "device-token-1", false);
-        Assert.Equal(created.data, same.data);
-        var refreshed = await service.CheckSnsEndpointAsync(created.data, "device-token-2", false);
-        Assert.Equal(created.data, refreshed.data);
-        Assert.Equal(created.data, (await service.GetSnsEndpointAsync("device-token-2", false)).data);
-
-        var pushed = await service.SendSnsPushAsync(created.data, "お知らせ", "新しい掲示があります");
+        var endpoint = await service.GetSnsEndpointAsync("device-token-push", false);
+        Assert.True(endpoint.success, endpoint.message);
+        var pushed = await service.SendSnsPushAsync(endpoint.data, "お知らせ", "新しい掲示があります");
         Assert.True(pushed.success, pushed.message);
-        Assert.NotEmpty(pushed.data);
+
+        using var recorded = JsonDocument.Parse(await new HttpClient().GetStringAsync($"{sns}/messages/{pushed.data}"));
+        Assert.Equal(endpoint.data, recorded.RootElement.GetProperty("TargetArn").GetString());
+        using var message = JsonDocument.Parse(recorded.RootElement.GetProperty("Message").GetString());
+        Assert.Equal("お知らせ", message.RootElement.GetProperty("default").GetString());
+        var aps = message.RootElement.GetProperty("APNS").GetProperty("aps");
+        Assert.Equal(("新しい掲示があります", "default", 1), (aps.GetProperty("alert").GetString(), aps.GetProperty("sound").GetString(), aps.GetProperty("badge").GetInt32()));
+        Assert.Equal("新しい掲示があります", message.RootElement.GetProperty("GCM").GetProperty("data").GetProperty("message").GetString());
     }
 
     [Fact]
-    public async Task PushErrorsCarryTheirCodes()
+    public async Task CheckedEndpointIsKeptOrRefreshed()
     {
         var service = Service();
+        var arn = (await service.CheckSnsEndpointAsync("", "device-token-1", false, "student 7")).data;
+        var created = await Attributes(arn);
+        Assert.Equal(("device-token-1", "true", "student 7"), (created["Token"], created["Enabled"], created["CustomUserData"]));
+
+        Assert.Equal(arn, (await service.CheckSnsEndpointAsync(arn, "device-token-1", false)).data);
+        Assert.Equal(arn, (await service.CheckSnsEndpointAsync(arn, "device-token-2", false)).data);
+        Assert.Equal("device-token-2", (await Attributes(arn))["Token"]);
+
+        await new AmazonSimpleNotificationServiceClient("test-key", "test-secret", RegionEndpoint.APNortheast1).SetEndpointAttributesAsync(
+            new SetEndpointAttributesRequest { EndpointArn = arn, Attributes = new Dictionary<string, string> { ["Enabled"] = "false" } });
+        Assert.Equal(arn, (await service.CheckSnsEndpointAsync(arn, "device-token-2", false)).data);
+        Assert.Equal("true", (await Attributes(arn))["Enabled"]);
+
+        Assert.Equal(1187, (await service.CheckSnsEndpointAsync(arn + "-unknown", "device-token-2", false)).error);
+    }
+
+    [Fact]
+    public async Task FailuresCarryTheirCodes()
+    {
+        var service = Service();
+        Assert.Equal(1184, (await service.SendSesMailAsync(new List<string>(), "s", "t", "h")).error);
+
+        var arn = (await service.GetSnsEndpointAsync("device-token-3", false)).data;
         Assert.Equal(1185, (await service.SendSnsPushAsync("", "m", "a")).error);
-        Assert.Equal(1186, (await service.SendSnsPushAsync("arn:aws:sns:ap-northeast-1:000000000000:endpoint/GCM/telmedor/none", "m", "a")).error);
+        Assert.Equal(1185, (await service.SendSnsPushAsync(arn, "", "a")).error);   // the stand-in would refuse an empty Message (1186)
+        Assert.Equal(1186, (await service.SendSnsPushAsync(arn + "-unknown", "m", "a")).error);
         Assert.Equal(1188, (await service.GetSnsEndpointAsync("", false)).error);
         Assert.Equal(1189, (await service.GetSnsEndpointAsync("token", true)).error);
-        Assert.Equal(1187, (await service.CheckSnsEndpointAsync("", "token", true)).error);
         Assert.Throws<InvalidOperationException>(() => new AmazonService(new ConfigurationBuilder().Build()));
     }
 }
