@@ -1,7 +1,9 @@
+extern alias client;   // 002 compiles 004's contract files: the same type names as TELMEDOR.Scheme's
+
 using System.Text.Json;
-using TELMEDOR.Contract.Data.Main;
-using TELMEDOR.Contract.Model.Data;
-using TELMEDOR.Contract.Model.Data.Main;
+using client::TELMEDOR.Scheme.Contract.Main;
+using client::TELMEDOR.Contract.Model.Data;
+using client::TELMEDOR.Contract.Model.Data.Main;
 using Xunit;
 
 namespace TELMEDOR.Tests;

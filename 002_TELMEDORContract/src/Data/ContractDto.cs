@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Extension;
+using TELMEDOR.Scheme.Contract;
 
 namespace TELMEDOR.Contract.Data;
 

@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.Main;
+using TELMEDOR.Scheme.Contract.Main;
 using System.Collections.Generic;
 
 namespace TELMEDOR.Contract.Model.Data.Main;

@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.Main;
+using TELMEDOR.Scheme.Contract.Main;
 
 namespace TELMEDOR.Contract.Model.Data.Main;
 

@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.Admin;
+using TELMEDOR.Scheme.Contract.Admin;
 using System;
 
 namespace TELMEDOR.Contract.Model.View.Admin

@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.Advtor;
+using TELMEDOR.Scheme.Contract.Advtor;
 
 namespace TELMEDOR.Contract.Model.View.Advtor
 {

@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.Card;
+using TELMEDOR.Scheme.Contract.Card;
 
 namespace TELMEDOR.Contract.Model.View.Card
 {

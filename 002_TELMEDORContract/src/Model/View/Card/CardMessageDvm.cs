@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.Card;
+using TELMEDOR.Scheme.Entity.Card;
 using System.Collections.Generic;
 using System.Linq;
 

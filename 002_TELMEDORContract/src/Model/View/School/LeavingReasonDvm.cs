@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data;
+using TELMEDOR.Scheme.Contract;
 
 namespace TELMEDOR.Contract.Model.View.School
 {

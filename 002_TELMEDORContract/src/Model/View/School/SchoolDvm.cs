@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using TELMEDOR.Contract.Data;
-using TELMEDOR.Contract.Data.School;
+using TELMEDOR.Scheme.Contract;
+using TELMEDOR.Scheme.Contract.School;
 
 namespace TELMEDOR.Contract.Model.View.School
 {

@@ -1,5 +1,5 @@
-using TELMEDOR.Contract.Data;
-using TELMEDOR.Contract.Data.School;
+using TELMEDOR.Scheme.Contract;
+using TELMEDOR.Scheme.Contract.School;
 
 namespace TELMEDOR.Contract.Model.View.School
 {

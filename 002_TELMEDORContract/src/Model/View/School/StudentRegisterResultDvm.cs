@@ -1,4 +1,4 @@
-using TELMEDOR.Contract.Data.School;
+using TELMEDOR.Scheme.Contract.School;
 
 namespace TELMEDOR.Contract.Model.View.School
 {
