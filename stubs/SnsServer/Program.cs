@@ -26,10 +26,7 @@ while (true)
     if (context.Request.HttpMethod == "GET")
     {
         var found = messages.TryGetValue(context.Request.Url.Segments.Last(), out var recorded);
-        context.Response.StatusCode = found ? 200 : 404;
-        context.Response.ContentType = "application/json";
-        context.Response.OutputStream.Write(JsonSerializer.SerializeToUtf8Bytes(recorded));
-        context.Response.Close();
+        Answer(context, found ? 200 : 404, "application/json", JsonSerializer.SerializeToUtf8Bytes(recorded));
         continue;
     }
     string body;
@@ -50,10 +47,14 @@ while (true)
         answer = $"<ErrorResponse xmlns=\"http://sns.amazonaws.com/doc/2010-03-31/\"><Error><Type>Sender</Type><Code>{error.Code}</Code><Message>{SecurityElement.Escape(error.Message)}</Message></Error><RequestId>{Guid.NewGuid()}</RequestId></ErrorResponse>";
     }
     Console.WriteLine($"{action}: {status}");
-    var bytes = Encoding.UTF8.GetBytes(answer);
+    Answer(context, status, "text/xml", Encoding.UTF8.GetBytes(answer));
+}
+
+static void Answer(HttpListenerContext context, int status, string contentType, byte[] body)
+{
     context.Response.StatusCode = status;
-    context.Response.ContentType = "text/xml";
-    context.Response.OutputStream.Write(bytes);
+    context.Response.ContentType = contentType;
+    context.Response.OutputStream.Write(body);
     context.Response.Close();
 }
 

@@ -31,10 +31,12 @@ public class AmazonServiceTests
         }).Build());
     }
 
-    // What the SNS stand-in holds for an endpoint, read with the real SNS client.
+    // The real SNS client, pointed at the stand-in by Service().
+    static AmazonSimpleNotificationServiceClient Sns() => new("test-key", "test-secret", RegionEndpoint.APNortheast1);
+
+    // What the SNS stand-in holds for an endpoint.
     static async Task<Dictionary<string, string>> Attributes(string endpointArn) =>
-        (await new AmazonSimpleNotificationServiceClient("test-key", "test-secret", RegionEndpoint.APNortheast1)
-            .GetEndpointAttributesAsync(new GetEndpointAttributesRequest { EndpointArn = endpointArn })).Attributes;
+        (await Sns().GetEndpointAttributesAsync(new GetEndpointAttributesRequest { EndpointArn = endpointArn })).Attributes;
 
     [Fact]
     public async Task MailLandsInTheDropAndAPushReachesTheDeviceEndpoint()
@@ -75,7 +77,7 @@ public class AmazonServiceTests
         Assert.Equal(arn, (await service.CheckSnsEndpointAsync(arn, "device-token-2", false)).data);
         Assert.Equal("device-token-2", (await Attributes(arn))["Token"]);
 
-        await new AmazonSimpleNotificationServiceClient("test-key", "test-secret", RegionEndpoint.APNortheast1).SetEndpointAttributesAsync(
+        await Sns().SetEndpointAttributesAsync(
             new SetEndpointAttributesRequest { EndpointArn = arn, Attributes = new Dictionary<string, string> { ["Enabled"] = "false" } });
         Assert.Equal(arn, (await service.CheckSnsEndpointAsync(arn, "device-token-2", false)).data);
         Assert.Equal("true", (await Attributes(arn))["Enabled"]);
