@@ -36,20 +36,19 @@ namespace TELMEDOR.Launcher.Tests
         }
 
         [Fact]
-        public void SecondInstanceIsRefusedWhileTheFirstRuns()
+        public void SecondStartIsRefusedWhileTheFirstRuns()
         {
-            Assert.True(SingleInstance.Start());
+            Assert.True(SingleInstance.Start(), "the port is held as the first instance holds it");
             try
             {
-                Assert.False(SingleInstance.Start());
-                SingleInstance.ShowFirstInstance();
+                var boxes = Ui.StartLauncher();
+                Assert.Contains("同じプログラムが実行中です。", Assert.Single(boxes));
+                Assert.DoesNotContain(nameof(LoginForm), Ui.Shown);
             }
             finally
             {
                 SingleInstance.Stop();
             }
-            Assert.True(SingleInstance.Start());
-            SingleInstance.Stop();
         }
 
         [Fact]

@@ -37,12 +37,16 @@ namespace TELMEDOR.Launcher.Tests
             thread.Start();
         }
 
+        /// <summary>Type names of the forms shown during the last Run.</summary>
+        public static readonly HashSet<string> Shown = new HashSet<string>();
+
         /// <summary>
         /// Runs body on the UI thread; each message box shown meanwhile is answered with the next
         /// answer (OK when none is left). Returns the texts of the boxes, in order.
         /// </summary>
         public static List<string> Run(Action body, params DialogResult[] answers)
         {
+            Shown.Clear();
             var texts = new List<string>();
             var pending = new Queue<DialogResult>(answers);
             var handled = new HashSet<Form>();
@@ -63,6 +67,7 @@ namespace TELMEDOR.Launcher.Tests
             while (!done && DateTime.Now < deadline)
             {
                 Thread.Sleep(100);
+                Shown.UnionWith(Application.OpenForms.Cast<Form>().ToArray().Where(f => f.Visible).Select(f => f.GetType().Name));
                 foreach (var box in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible))
                 {
                     if (!handled.Add(box)) continue;

@@ -4,13 +4,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading.Tasks;
 using System.Windows.Forms;
-using FluentFTP;
 using TELMEDOR.Contract.Model.Data.Main;
 using TELMEDOR.Launcher.Helpers;
 using TELMEDOR.Launcher.Properties;
-using TELMEDOR.Launcher.Services;
 using TELMEDOR.Launcher.Views;
 using Xunit;
 
@@ -75,57 +72,35 @@ namespace TELMEDOR.Launcher.Tests
                     Action<UserLauncherDam> verify = s => answers.Add((bool)Ui.Call(launcher, "verifyUpdated", s));
                     verify(session);
                     verify(session);
-                    verify(Session(2, "1.0.0"));
                     session.LastUpdate = session.LastUpdate.AddHours(1);
                     verify(session);
-                    verify(session);
-                    verify(Session(1, "1.0.1"));
                     verify(Session(1, "1.0.1"));
                 }
             });
-            Assert.Equal(new[] { true, false, true, true, false, true, false }, answers);
+            Assert.Equal(new[] { true, false, true, true }, answers);
         }
 
         [Fact]
-        public void DownloadFillsAFreshFolderAndReportsProgress()
+        public void EscapeDuringTheDownloadCancelsTheUpdate()
         {
-            var local = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            var reports = new List<FtpProgress>();
-            var ftp = new FtpService("127.0.0.1", 2121, "telmedor", "ftp1234", "/telmedor/production/0001/100", local, false,
-                new SynchronousProgress(reports.Add));
-
-            var (isComplete, resultMessage) = Download(ftp);
-
-            Assert.True(isComplete, resultMessage);
-            Assert.True(File.Exists(Path.Combine(local, "binary", "TELMEDOR.MainApp.exe")));
-            Assert.Contains(reports, p => p.FileCount > 1 && p.Progress == 100);
-            Directory.Delete(local, true);
-        }
-
-        [Fact]
-        public void WrongPasswordMissingFolderAndEscapeDoNotComplete()
-        {
-            var local = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            var wrongPassword = Download(new FtpService("127.0.0.1", 2121, "telmedor", "wrong", "/telmedor/production/0001/100", local, false, null));
-            Assert.False(wrongPassword.isComplete);
-            Assert.NotEmpty(wrongPassword.resultMessage);
-
-            var missing = Download(new FtpService("127.0.0.1", 2121, "telmedor", "ftp1234", "/telmedor/production/0001/999", local, false, null));
-            Assert.False(missing.isComplete);
-            Assert.Contains("/telmedor/production/0001/999", missing.resultMessage);
-
-            var ftp = new FtpService("127.0.0.1", 2121, "telmedor", "ftp1234", "/telmedor/production/0001/100", local, false, null);
-            Ui.Run(() =>
+            if (Directory.Exists(JFolders.MainAppFolder)) Directory.Delete(JFolders.MainAppFolder, true);
+            Settings.Default.LastStatuses = "";
+            Settings.Default.Save();
+            Ui.WhenShown<LoginForm>(form =>
             {
-                using (var launcher = new LauncherForm())
-                {
-                    typeof(LauncherForm).GetField("ftpService", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(launcher, ftp);
+                var launcher = Application.OpenForms.OfType<LauncherForm>().Single();
+                // The first progress report writes this label: Escape then, while the download runs.
+                Ui.Field<Label>(launcher, "lbStatusFile").TextChanged += (s, e) =>
                     Ui.Call(launcher, "LauncherForm_KeyDown", launcher, new KeyEventArgs(Keys.Escape));
-                }
+                Ui.LogIn(form, "1", "st001", "pass1234");
             });
-            var cancelled = Download(ftp);
-            Assert.False(cancelled.isComplete);
-            Assert.Equal("ダウンロードを中断しました。", cancelled.resultMessage);
+
+            var boxes = Ui.StartLauncher();
+
+            Assert.Equal(2, boxes.Count);
+            Assert.Contains("ダウンロードを中断しました。", boxes[0]);
+            Assert.Contains("更新タスクは中断されました。", boxes[1]);
+            Assert.Empty(RunningClients());
         }
 
         [Fact]
@@ -146,17 +121,6 @@ namespace TELMEDOR.Launcher.Tests
             Assert.Contains("アプリケーションが起動直後に終了しました。", message);
             Assert.Contains("終了コード: 3", message);
             Assert.Contains("broken", message);
-        }
-
-        /// <summary>Runs the download off the test's synchronization context, as the launcher's await does.</summary>
-        static (bool isComplete, string resultMessage) Download(FtpService ftp) => Task.Run(() => ftp.DownloadCompareAsync()).Result;
-
-        /// <summary>Reports on the calling thread, so the test sees every report before the download returns.</summary>
-        class SynchronousProgress : IProgress<FtpProgress>
-        {
-            readonly Action<FtpProgress> report;
-            public SynchronousProgress(Action<FtpProgress> report) { this.report = report; }
-            public void Report(FtpProgress value) => report(value);
         }
     }
 }

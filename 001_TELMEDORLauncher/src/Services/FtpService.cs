@@ -52,6 +52,7 @@ namespace TELMEDOR.Launcher.Services
                     }
                     var results = await client.DownloadDirectory(localPath, remotePath, FtpFolderSyncMode.Update,
                         FtpLocalExists.Overwrite, FtpVerify.Retry, null, progress, cancellation.Token);
+                    cancellation.Token.ThrowIfCancellationRequested();
                     var failed = results.Where(r => r.IsFailed).ToList();
                     if (failed.Count > 0)
                     {
