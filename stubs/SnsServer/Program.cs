@@ -3,8 +3,10 @@
 // protocol (form-encoded requests, XML answers) for the four actions AmazonService uses:
 // CreatePlatformEndpoint, GetEndpointAttributes, SetEndpointAttributes and Publish. Endpoints are
 // kept in memory; an unknown endpoint, a missing parameter or a JSON message without "default"
-// is answered with SNS's error document. Each published message is recorded in memory too, and
-// GET /messages/{MessageId} answers it (target ARN and message) as JSON.
+// is answered with SNS's error document. Each published message is recorded in memory too, with
+// what the endpoint's platform receives (as SNS delivers a json structure: the entry named by the
+// platform of the endpoint's application, app/GCM/... or app/APNS/..., when it is a string, else
+// "default"), and GET /messages/{MessageId} answers it (target ARN, message, delivered) as JSON.
 // Usage: SnsServer [port]   (default 4575)
 using System.Net;
 using System.Security;
@@ -92,6 +94,7 @@ string Handle(string action, System.Collections.Specialized.NameValueCollection 
             var message = Required(form, "Message");
             if (endpoint["Enabled"] != "true")
                 throw new SnsError(400, "EndpointDisabled", "Endpoint is disabled");
+            var delivered = message;
             if (form["MessageStructure"] == "json")
             {
                 try
@@ -99,6 +102,9 @@ string Handle(string action, System.Collections.Specialized.NameValueCollection 
                     using var json = JsonDocument.Parse(message);
                     if (!json.RootElement.TryGetProperty("default", out var fallback) || fallback.ValueKind != JsonValueKind.String)
                         throw new SnsError(400, "InvalidParameter", "Invalid parameter: Message Structure - No default entry in JSON message body");
+                    var platform = endpoint["Application"].Split(":app/")[1].Split('/')[0];
+                    delivered = json.RootElement.TryGetProperty(platform, out var entry) && entry.ValueKind == JsonValueKind.String
+                        ? entry.GetString() : fallback.GetString();
                 }
                 catch (JsonException)
                 {
@@ -106,7 +112,7 @@ string Handle(string action, System.Collections.Specialized.NameValueCollection 
                 }
             }
             var messageId = Guid.NewGuid().ToString();
-            messages[messageId] = new Dictionary<string, string> { ["TargetArn"] = form["TargetArn"], ["Message"] = message };
+            messages[messageId] = new Dictionary<string, string> { ["TargetArn"] = form["TargetArn"], ["Message"] = message, ["Delivered"] = delivered };
             return $"<MessageId>{messageId}</MessageId>";
         }
         default:

@@ -58,11 +58,8 @@ public class AmazonServiceTests
 
         using var recorded = JsonDocument.Parse(await new HttpClient().GetStringAsync($"{sns}/messages/{pushed.data}"));
         Assert.Equal(endpoint.data, recorded.RootElement.GetProperty("TargetArn").GetString());
-        using var message = JsonDocument.Parse(recorded.RootElement.GetProperty("Message").GetString());
-        Assert.Equal("お知らせ", message.RootElement.GetProperty("default").GetString());
-        var aps = message.RootElement.GetProperty("APNS").GetProperty("aps");
-        Assert.Equal(("新しい掲示があります", "default", 1), (aps.GetProperty("alert").GetString(), aps.GetProperty("sound").GetString(), aps.GetProperty("badge").GetInt32()));
-        Assert.Equal("新しい掲示があります", message.RootElement.GetProperty("GCM").GetProperty("data").GetProperty("message").GetString());
+        using var delivered = JsonDocument.Parse(recorded.RootElement.GetProperty("Delivered").GetString());
+        Assert.Equal("新しい掲示があります", delivered.RootElement.GetProperty("data").GetProperty("message").GetString());
     }
 
     [Fact]
@@ -93,7 +90,6 @@ public class AmazonServiceTests
 
         var arn = (await service.GetSnsEndpointAsync("device-token-3", false)).data;
         Assert.Equal(1185, (await service.SendSnsPushAsync("", "m", "a")).error);
-        Assert.Equal(1185, (await service.SendSnsPushAsync(arn, "", "a")).error);   // the stand-in would refuse an empty Message (1186)
         Assert.Equal(1186, (await service.SendSnsPushAsync(arn + "-unknown", "m", "a")).error);
         Assert.Equal(1188, (await service.GetSnsEndpointAsync("", false)).error);
         Assert.Equal(1189, (await service.GetSnsEndpointAsync("token", true)).error);

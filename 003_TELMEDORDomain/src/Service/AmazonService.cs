@@ -134,7 +134,7 @@ namespace TELMEDOR.Domain.Service
                     var pushMessage = new PushNotificationMessage
                     {
                         DefaultMessage = message,
-                        APNS = new APNSPayload
+                        APNS = JsonSerializer.Serialize(new APNSPayload
                         {
                             aps = new APS
                             {
@@ -142,14 +142,14 @@ namespace TELMEDOR.Domain.Service
                                 sound = "default",
                                 badge = 1
                             }
-                        },
-                        GCM = new GCMPayload
+                        }),
+                        GCM = JsonSerializer.Serialize(new GCMPayload
                         {
                             data = new GCMData
                             {
                                 message = alert
                             }
-                        }
+                        })
                     };
 
                     var jsonMessage = JsonSerializer.Serialize(pushMessage);

@@ -11,10 +11,10 @@ namespace TELMEDOR.Domain.Service
         public string DefaultMessage { get; set; } = null!;
 
         [JsonPropertyName("APNS")]
-        public APNSPayload APNS { get; set; } = null!;
+        public string APNS { get; set; } = null!;
 
         [JsonPropertyName("GCM")]
-        public GCMPayload GCM { get; set; } = null!;
+        public string GCM { get; set; } = null!;
     }
 
     public class APNSPayload
