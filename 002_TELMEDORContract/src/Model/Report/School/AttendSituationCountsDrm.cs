@@ -1,4 +1,4 @@
-using TELMEDOR.Scheme.Contract.School;
+using TELMEDOR.Contract.Data.School;
 using System.Collections.Generic;
 
 namespace TELMEDOR.Contract.Model.Report.School

@@ -1,4 +1,4 @@
-using TELMEDOR.Scheme.Contract.School;
+using TELMEDOR.Contract.Data.School;
 
 namespace TELMEDOR.Contract.Model.View.School
 {

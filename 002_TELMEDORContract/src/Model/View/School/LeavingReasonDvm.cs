@@ -1,4 +1,4 @@
-using TELMEDOR.Scheme.Contract;
+using TELMEDOR.Contract.Data;
 
 namespace TELMEDOR.Contract.Model.View.School
 {

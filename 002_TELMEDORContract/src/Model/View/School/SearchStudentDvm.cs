@@ -1,5 +1,5 @@
-using TELMEDOR.Scheme.Contract;
-using TELMEDOR.Scheme.Contract.School;
+using TELMEDOR.Contract.Data;
+using TELMEDOR.Contract.Data.School;
 
 namespace TELMEDOR.Contract.Model.View.School
 {
