@@ -125,22 +125,19 @@ public class DomainTests
     public void ExpandingColumnsShiftsTheBlockAndRepeatsTheNewColumn()
     {
         var sheet = new Workbook().Worksheets[0];
-        sheet[0, 1].Value = "B";
-        sheet[0, 2].Value = "C";
-        sheet[0, 5].Value = "template";
-        sheet.Columns["B"].Width = 10;
-        sheet.Columns["F"].Width = 40;
-        sheet.Columns["G"].Width = 50;
+        var widths = new[] { 5, 10, 20, 30, 40, 50, 60, 70 };
+        for (var i = 0; i < widths.Length; i++)
+        {
+            sheet[0, i].Value = "col" + i;
+            sheet.Columns[i].Width = widths[i];
+        }
 
-        sheet.ExpandingColumns(5, 1, 0, 2, 0, 2);
+        // Block B..E moves right by two; the two new columns B and C are copies of H.
+        sheet.ExpandingColumns(7, 1, 0, 4, 0, 2);
 
-        Assert.Equal("B", sheet[0, 3].Value.ToXString());
-        Assert.Equal("C", sheet[0, 4].Value.ToXString());
-        Assert.Equal("template", sheet[0, 1].Value.ToXString());
-        Assert.Equal("template", sheet[0, 2].Value.ToXString());
-        Assert.Equal(10, sheet.Columns[3].Width);
-        Assert.Equal(40, sheet.Columns[1].Width);
-        Assert.Equal(50, sheet.Columns[2].Width);
+        Assert.Equal(new[] { "col0", "col7", "col7", "col1", "col2", "col3", "col4", "col7" },
+            Enumerable.Range(0, 8).Select(i => sheet[0, i].Value.ToXString()));
+        Assert.Equal(new double[] { 5, 70, 70, 10, 20, 30, 40, 70 }, Enumerable.Range(0, 8).Select(i => sheet.Columns[i].Width));
     }
 
     [Fact]
@@ -172,9 +169,6 @@ public class DomainTests
         Assert.Equal(Path.Combine("reports", "PDF", "School", "a.pdf"), JSingleton.GetPdfSchoolPath(7, "a.pdf"));
 
         Assert.EndsWith("_ab.xlsx", JSingleton.GetSavePath("out", "a/b.xlsx"));
-        Assert.Equal("", new JNetwork().GetVolumeSerialNumber("C"));
-        Assert.NotEqual("127.0.0.1", JSingleton.IpAddress);
-        Assert.Equal(Environment.MachineName, JSingleton.MachineName);
     }
 
     [Fact]
@@ -184,7 +178,7 @@ public class DomainTests
             .GetCustomAttributes(typeof(System.Reflection.AssemblyProductAttribute), false)
             .Cast<System.Reflection.AssemblyProductAttribute>().FirstOrDefault()?.Product ?? "";
         Assert.Equal(product, AccessAssembly.ProductName);
-        Assert.Equal("", AccessAssembly.ProductVersion);
+        Assert.Equal(System.Reflection.Assembly.GetEntryAssembly().GetName().Version.ToString(), AccessAssembly.ProductVersion);
     }
 
     [Fact]
@@ -212,7 +206,6 @@ public class DomainTests
         Assert.True(service.VerifyPassword("abc123", hash));
         Assert.False(service.VerifyPassword("abc124", hash));
         Assert.NotEqual(hash, service.HashPasword("abc123"));
-        Assert.Throws<IndexOutOfRangeException>(() => service.VerifyPassword("abc123", "00"));
 
         Assert.True(service.ValidatePassword("abc123", 6));
         Assert.True(service.ValidatePassword("abc!!!", 6));

@@ -282,8 +282,9 @@ public static class ExcelXts
         var destinationRange = sheet.Range.FromLTRB(leftColumnIndex + noColumns, topRowIndex,
             rightColumnIndex + noColumns, bottomRowIndex);
         destinationRange.CopyFrom(sourceRange, pasteSpecial);
-        // Only the first noColumns widths are shifted, not the whole block's widths.
-        CopyColumnWidths(sheet, leftColumnIndex, leftColumnIndex + noColumns, noColumns);
+        // The block's widths move with it, right to left because the copy overlaps its source.
+        for (var i = rightColumnIndex; i >= leftColumnIndex; i--)
+            CopyColumnWidths(sheet, i, i + noColumns, 1);
 
         //新規列をコピーする
         sourceRange = sheet.Range.FromLTRB(sourceColumnIndex, topRowIndex, sourceColumnIndex, bottomRowIndex);
@@ -292,8 +293,8 @@ public static class ExcelXts
         destinationRange = sheet.Range.FromLTRB(leftColumnIndex, topRowIndex, leftColumnIndex + noColumns - 1,
             bottomRowIndex);
         destinationRange.CopyFrom(sourceRange, pasteSpecial);
-        // Widths are read from noColumns consecutive columns starting at sourceColumnIndex, not
-        // from that one column repeated.
-        CopyColumnWidths(sheet, sourceColumnIndex, leftColumnIndex, noColumns);
+        // Each new column takes the width of the one source column.
+        for (var i = 0; i < noColumns; i++)
+            CopyColumnWidths(sheet, sourceColumnIndex, leftColumnIndex + i, 1);
     }
 }

@@ -72,11 +72,8 @@ namespace TELMEDOR.Domain.Helper
                 var attrAssembly = System.Reflection.Assembly.GetEntryAssembly();
                 if (attrAssembly != null)
                 {
-                    // AssemblyVersionAttribute is not normally kept as a custom attribute after
-                    // compilation, so this can return "" even when a version is set.
-                    var attributes = attrAssembly.GetCustomAttributes(typeof(System.Reflection.AssemblyVersionAttribute), false);
-                    if (attributes != null && attributes.Length != 0)
-                        productVersion = ((System.Reflection.AssemblyVersionAttribute)attributes[0]).Version;
+                    // AssemblyVersionAttribute is not kept as a custom attribute: the version is in the assembly's name.
+                    productVersion = attrAssembly.GetName().Version?.ToString();
                     if (productVersion.IsEmpty())
                         productVersion = "";
                 }
