@@ -67,8 +67,9 @@ namespace TELMEDOR.Launcher.Tests
             while (!done && DateTime.Now < deadline)
             {
                 Thread.Sleep(100);
-                Shown.UnionWith(Application.OpenForms.Cast<Form>().ToArray().Where(f => f.Visible).Select(f => f.GetType().Name));
-                foreach (var box in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible))
+                var forms = Application.OpenForms.Cast<Form>().ToArray();
+                Shown.UnionWith(forms.Where(f => f.Visible).Select(f => f.GetType().Name));
+                foreach (var box in forms.Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible))
                 {
                     if (!handled.Add(box)) continue;
                     texts.Add(string.Join("\n", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
