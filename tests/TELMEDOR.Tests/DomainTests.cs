@@ -22,6 +22,9 @@ public class DomainTests
         Assert.Equal("ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad", "abc".GetSha256Hash());
         Assert.Equal(44, new byte[] { 1, 2, 3 }.ComputeHash().Length);
         Assert.Equal("", ((byte[])null).ComputeHash());
+        // The helpers share one hash object; calls from several threads still each get their own digest.
+        Assert.All(Enumerable.Range(0, 20000).AsParallel().Select(i => "abc".GetSha256Hash()),
+            hash => Assert.Equal("ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad", hash));
         Assert.True("  ".IsEmpty());
         Assert.False(" a ".IsEmpty());
         Assert.Equal(-12, "-12".ToInteger());
@@ -160,6 +163,8 @@ public class DomainTests
         Assert.Equal("staging", JSingleton.DeploymentStep);
         Assert.True(JSingleton.IsStaging);
         Assert.Equal("http://127.0.0.1:5080/school/0007", JSingleton.GetServerUrl(7));
+        Assert.Equal("http://127.0.0.1:5080/school/0007/graphql", JSingleton.GetGraphQLUrl(7));
+        Assert.Equal("http://127.0.0.1:5080/school/0008/graphql", JSingleton.GetGraphQLUrl(8));
         Assert.Equal(0, JSingleton.CfgHelper.GetInteger("Missing.Key"));
 
         var missing = Assert.Throws<FileNotFoundException>(() => JSingleton.GetXlsTemplatePath(7, "none.xlsx"));

@@ -120,4 +120,16 @@ public class SchemeTests : IDisposable
 
         Refused(Row<StaffTbl>(s => { s.staff_code = "st002"; s.school_id = 1; s.job_class = 1; s.password = null; }));
     }
+
+    /// <summary>SQL Server, whose column types the entities declare, refuses a table that one delete reaches by two cascade paths.</summary>
+    static IEnumerable<string> Cascaded(Microsoft.EntityFrameworkCore.Metadata.IEntityType principal) =>
+        principal.GetReferencingForeignKeys().Where(k => k.DeleteBehavior == DeleteBehavior.Cascade)
+            .SelectMany(k => Cascaded(k.DeclaringEntityType).Prepend(k.DeclaringEntityType.GetTableName()!));
+
+    [Fact]
+    public void EachDeleteCascadesToATableByOnePathOnly()
+    {
+        foreach (var type in db.Model.GetEntityTypes())
+            Assert.True(Cascaded(type).GroupBy(t => t).All(g => g.Count() == 1), type.GetTableName());
+    }
 }

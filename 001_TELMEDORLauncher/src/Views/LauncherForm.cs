@@ -209,11 +209,13 @@ namespace TELMEDOR.Launcher.Views
                         return;
                     }
 
+                    // エラー出力は到着するたびに読み取り、パイプが満杯になって子プロセスが止まらないようにする
+                    var _errorRead = _process.StandardError.ReadToEndAsync();
                     // 数秒待機して、直ちに終了したかどうかを確認（ファイル不正はここで検知できます）
                     if (_process.WaitForExit(2000))
                     {
                         int _exitCode = _process.ExitCode;
-                        string _errorOutput = _process.StandardError.ReadToEnd();
+                        string _errorOutput = _errorRead.Result;
                         StringBuilder _errorMsg = new StringBuilder();
                         _errorMsg.AppendLine("アプリケーションが起動直後に終了しました。");
                         _errorMsg.AppendLine($"終了コード: {_exitCode}");

@@ -42,7 +42,8 @@ namespace TELMEDOR.Domain.Extension
         public static string GetSha256Hash(this string input)
         {
             Byte[] clearBytes = Encoding.UTF8.GetBytes(input);
-            Byte[] hashedBytes = shaHash.ComputeHash(clearBytes);
+            Byte[] hashedBytes;
+            lock (shaHash) hashedBytes = shaHash.ComputeHash(clearBytes);
 
             StringBuilder builder = new StringBuilder();
             for (int i = 0; i < hashedBytes.Length; i++)
@@ -61,7 +62,8 @@ namespace TELMEDOR.Domain.Extension
             string result = "";
             if (data != null)
             {
-                byte[] hashBytes = shaHash.ComputeHash(data);
+                byte[] hashBytes;
+                lock (shaHash) hashBytes = shaHash.ComputeHash(data);
                 result = Convert.ToBase64String(hashBytes);
             }
             return result;

@@ -15,6 +15,7 @@ public class JSingleton
 {
     public static string _deployment_step;
     private static string _graphql_url;
+    private static int _graphql_school_id;
     private static string _application_name;
     private static string _application_version;
     private static string _product_name;
@@ -60,9 +61,12 @@ public class JSingleton
 
     public static string GetGraphQLUrl(int schoolId)
     {
-        // Cached after the first call, so later calls return the URL built for the first schoolId
-        // even when a different id is passed.
-        if (_graphql_url.IsEmpty()) _graphql_url = GetServerUrl(schoolId) + "/graphql";
+        // Cached for the last schoolId; another id builds its own URL.
+        if (_graphql_url.IsEmpty() || _graphql_school_id != schoolId)
+        {
+            _graphql_school_id = schoolId;
+            _graphql_url = GetServerUrl(schoolId) + "/graphql";
+        }
         return _graphql_url;
     }
 

@@ -25,10 +25,11 @@ namespace TELMEDOR.Scheme.Entity.School
         public int category_id { get; set; }        // 会計・科目分類ＩＤ（ＦＫ）
 
         /// <summary>
-        /// Deleting a category or a subject cascades to the detail lines that use it.
+        /// Deleting a subject cascades to the detail lines that use it, and deleting a category
+        /// reaches them only through its subjects (one cascade path).
         /// </summary>
         [ForeignKey(nameof(category_id))]
-        [DeleteBehavior(DeleteBehavior.Cascade)]
+        [DeleteBehavior(DeleteBehavior.NoAction)]
         public virtual CGCategoryTbl Category { get; set; }     // 会計科目分類
 
         public int subject_id { get; set; }         // 会計科目ＩＤ（ＦＫ）

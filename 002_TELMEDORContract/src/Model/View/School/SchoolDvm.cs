@@ -1350,11 +1350,7 @@ namespace TELMEDOR.Contract.Model.View.School
         public float average { get; set; }
         public float vocabulary { get; set; }
         public float reading { get; set; }
-        /// <summary>
-        /// listening is an int, while the other scores here are floats, so a fractional average
-        /// cannot be stored in it.
-        /// </summary>
-        public int listening { get; set; }
+        public float listening { get; set; }
         public float total { get; set; }
     }
     #endregion

@@ -28,11 +28,7 @@ namespace TELMEDOR.Scheme.Model.View.School
         public float average { get; set; }
         public float vocabulary { get; set; }
         public float reading { get; set; }
-        /// <summary>
-        /// listening is an int while the other sections are floats, so a fractional average would
-        /// be cut off here.
-        /// </summary>
-        public int listening { get; set; }
+        public float listening { get; set; }
         public float total { get; set; }
     }
 }
