@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors;
 using TELMEDOR.Contract.Model.Data.Main;
 using TELMEDOR.Contract.Model.Data.School;

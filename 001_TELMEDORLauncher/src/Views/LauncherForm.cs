@@ -1,4 +1,3 @@
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using FluentFTP;

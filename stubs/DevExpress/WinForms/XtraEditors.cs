@@ -12,9 +12,6 @@ using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
-namespace DevExpress.Data { internal static class Namespace { } }
-namespace DevExpress.Utils.DragDrop { internal static class Namespace { } }
-
 namespace DevExpress.Utils.Svg
 {
     /// <summary>Loaded from the forms' resources; the stand-in does not draw it.</summary>
