@@ -38,7 +38,7 @@ namespace TELMEDOR.Launcher
         [STAThread]
         static void Main(string[] args)
         {
-            Boolean _workled = true;
+            Boolean _canRun = true;
             if (Debugger.IsAttached == false)
             {
                 if (JSingleton.IsDevelopment == false)
@@ -49,16 +49,16 @@ namespace TELMEDOR.Launcher
                 {
                     MessageBox.Show($"現在,テストサーバーと連動しています" +
                         $"確認してください。");
-                    _workled = false;
+                    _canRun = false;
                 }
                 if (SingleInstance.Start() == false)
                 {
                     MessageBox.Show($"同じプログラムが実行中です。\r\n" +
                         $"重複して実行することはできません。");
                     SingleInstance.ShowFirstInstance();
-                    _workled = false;
+                    _canRun = false;
                 }
-                if (_workled == false) return;
+                if (_canRun == false) return;
             }
             DevExpress.XtraEditors.WindowsFormsSettings.ForcePaintApiDiagnostics(DevExpress.Utils.Diagnostics.PaintApiDiagnosticsLevel.Throw, null);
             DevExpress.XtraEditors.WindowsFormsSettings.LoadApplicationSettings();
@@ -111,9 +111,8 @@ namespace TELMEDOR.Launcher
             DialogResult _result = DialogResult.Abort;
             try
             {
-                System.Exception _error = ex.Exception;
                 _result = MessageBox.Show(
-                    string.Format("Whoops! Please contact the developers with the following " + "thread exception information:" + "\n\n{0}", _error.Message), "Application Error", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Stop);
+                    string.Format("Whoops! Please contact the developers with the following " + "thread exception information:" + "\n\n{0}", ex.Exception.Message), "Application Error", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Stop);
             }
             finally
             {

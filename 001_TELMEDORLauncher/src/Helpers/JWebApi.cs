@@ -21,7 +21,7 @@ namespace TELMEDOR.Launcher.Helpers
         /// <summary>
         /// ログイン要求を JSON で送り、セッションを受け取ります。接続できないときは失敗の応答を返します。
         /// </summary>
-        public static JLResponse<UserLauncherDam> CallWebAPi4Login(LoginRequestDam request)
+        public static JLResponse<UserLauncherDam> CallWebApi4Login(LoginRequestDam request)
         {
             try
             {

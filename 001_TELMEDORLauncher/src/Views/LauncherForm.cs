@@ -51,8 +51,8 @@ namespace TELMEDOR.Launcher.Views
                     lbxBuildAt.Text = _session.LastUpdate.ToDateTimeString();
                     if (await FtpServerCheck(_session) == false)
                     {
-                        DialogResult yes_no = JMessage.MessageShow("更新タスクは中断されました。", "Educator Engine", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
-                        if (yes_no == DialogResult.OK)
+                        DialogResult _answer = JMessage.MessageShow("更新タスクは中断されました。", "Educator Engine", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        if (_answer == DialogResult.OK)
                         {
                             Application.Exit();
                             return;
@@ -131,12 +131,12 @@ namespace TELMEDOR.Launcher.Views
             string _remoteAppPath = getRemoteAppPath(session);
             string _localAppPath = getLocalAppPath(session);
             CleanLocalSchoolFolder(_localAppPath);
-            var _progress1 = new Progress<FtpProgress>(p =>
+            var _progress = new Progress<FtpProgress>(p =>
             {
                 lbStatusFile.Text = $"Downloaded {p.FileIndex} / {p.FileCount}";
                 if (p.Progress > 0) pbProgressFile.EditValue = p.Progress;
                 lbStatus.Text = ("Estimation " + p.TransferSpeedToString());
-                pbProgress.EditValue = (((double)p.FileIndex / (double)p.FileCount) * 100);
+                pbProgress.EditValue = (double)p.FileIndex / p.FileCount * 100;
             });
             ftpService = new FtpService(
                 session.FtpServer,
@@ -144,7 +144,7 @@ namespace TELMEDOR.Launcher.Views
                 session.FtpUserId,
                 session.FtpPassword,
                 _remoteAppPath,
-                _localAppPath, false, _progress1);
+                _localAppPath, false, _progress);
 
             var _resCompare = await ftpService.DownloadCompareAsync();
             if (_resCompare.isComplete == false)
@@ -192,7 +192,7 @@ namespace TELMEDOR.Launcher.Views
                     var _json = JsonSerializer.Serialize(session, Options);
                     string _jsonToBase64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(_json));
                     string _args = $"--session=\"{_jsonToBase64}\"";
-                    ProcessStartInfo _exePath = new ProcessStartInfo
+                    ProcessStartInfo _startInfo = new ProcessStartInfo
                     {
                         WorkingDirectory = path,
                         FileName = targetApp,
@@ -200,7 +200,7 @@ namespace TELMEDOR.Launcher.Views
                         UseShellExecute = false,
                         RedirectStandardError = true // エラー出力をキャッチ
                     };
-                    Process? _process = Process.Start(_exePath);
+                    Process? _process = Process.Start(_startInfo);
                     if (_process == null)
                     {
                         // プロセスが null（起動に失敗したが例外でなかった場合）

@@ -95,7 +95,7 @@ namespace TELMEDOR.Launcher.Views
             // The server splits results three ways: success with a negative error is a warning
             // that the user may override, success otherwise carries the session, and failure may
             // carry a download address.
-            var res = JWebApi.CallWebAPi4Login(request);
+            var res = JWebApi.CallWebApi4Login(request);
             if (res.success)
             {
                 this.DialogResult = DialogResult.OK;
