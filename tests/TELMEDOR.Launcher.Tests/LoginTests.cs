@@ -8,7 +8,7 @@ using Xunit;
 namespace TELMEDOR.Launcher.Tests
 {
     /// <summary>
-    /// Jobs 1 to 3 against the login stand-in (stubs/LoginServer on 127.0.0.1:5080, started by scripts/test.sh).
+    /// Start, log in and remembered ids against the login stand-in (stubs/LoginServer on 127.0.0.1:5080, started by scripts/test.sh).
     /// </summary>
     public class LoginTests
     {

@@ -14,7 +14,7 @@ using Xunit;
 namespace TELMEDOR.Launcher.Tests
 {
     /// <summary>
-    /// Jobs 4 and 5 against pyftpdlib on 127.0.0.1:2121 (scripts/servers.sh lays the MainApp stand-in
+    /// Update and client start against pyftpdlib on 127.0.0.1:2121 (scripts/servers.sh lays the MainApp stand-in
     /// out as /telmedor/production/0001/100/binary) and the login stand-in.
     /// </summary>
     public class UpdateTests
