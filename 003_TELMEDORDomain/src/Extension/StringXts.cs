@@ -15,7 +15,7 @@ namespace TELMEDOR.Domain.Extension
         /// Matches every non-word character and also the underscore, which \w would otherwise keep.
         /// Unicode letters and digits survive.
         /// </summary>
-        static Regex remove_spcial_chars_regex = new Regex("([^\\w]|_)", options: RegexOptions.Compiled);
+        static Regex remove_special_chars_regex = new Regex("([^\\w]|_)", options: RegexOptions.Compiled);
         static SHA256 shaHash = SHA256.Create();
         /// <summary>
         /// Builds a lowercase, hyphen-joined slug ending in the id: "Hello, World!" with id "42"
@@ -28,7 +28,7 @@ namespace TELMEDOR.Domain.Extension
             string[] words = title.Split(' ');
             foreach (string wd in words)
             {
-                string s = remove_spcial_chars_regex.Replace(wd.Trim(), "");
+                string s = remove_special_chars_regex.Replace(wd.Trim(), "");
                 if (s.IsEmpty()) continue;
                 labsURL += s.ToLower() + "-";
             }

@@ -170,18 +170,18 @@ public class JSingleton
     public static string GetPdfWorkerFolder() => getWorkerFolder();
     public static string GetXlsWorkerFolder() => getWorkerFolder();
     
-    private static string getReportPath(string fileType, string cateory, string fileName, int schoolId)
+    private static string getReportPath(string fileType, string category, string fileName, int schoolId)
     {
         var path = "";
         // Under a debugger the school id becomes an extra folder level, e.g.
         // Report/12/XLS/Template/a.xlsx.
         if (Debugger.IsAttached)
         {
-            path = Path.Combine(ReportFolder, $"{schoolId}", fileType, cateory, fileName);
+            path = Path.Combine(ReportFolder, $"{schoolId}", fileType, category, fileName);
         }
         else
         {
-            path = Path.Combine(ReportFolder, fileType, cateory, fileName);
+            path = Path.Combine(ReportFolder, fileType, category, fileName);
         }
 
         if (!File.Exists(path))

@@ -18,7 +18,7 @@ namespace TELMEDOR.Domain.Service
         /// </summary>
         private const int Iterations = 10240;
         private readonly HashAlgorithmName _hashAlgorithm;
-        private const char Delimeter = ';';
+        private const char Delimiter = ';';
     
         public PasswordService()
         {
@@ -40,7 +40,7 @@ namespace TELMEDOR.Domain.Service
                 hashAlgorithm: _hashAlgorithm,
                 outputLength: KeySize);
             
-            return string.Join(Delimeter, 
+            return string.Join(Delimiter, 
                 Convert.ToHexString(salt),
                 Convert.ToHexString(hash));
         }
@@ -51,7 +51,7 @@ namespace TELMEDOR.Domain.Service
         /// </summary>
         public bool VerifyPassword(string password, string passwordHash)
         {
-            string[] segments = passwordHash.Split(Delimeter);
+            string[] segments = passwordHash.Split(Delimiter);
             byte[] salt = Convert.FromHexString(segments[0]);
             byte[] hash = Convert.FromHexString(segments[1]);
             
