@@ -67,24 +67,18 @@ public static class DateFormatXts
     public static string GetJapaneseEraYearMonthDay(DateTime date)
     {
         // Format the date using the Japanese era calendar
-        var dateString = date.ToString("gy年M月d日", japaneseCulture);
-
-        return dateString;
+        return date.ToString("gy年M月d日", japaneseCulture);
     }
 
     public static string GetJapaneseEraYearMonth(DateTime date)
     {
         // Format the date using the Japanese era calendar
-        var dateString = date.ToString("gy年M月", japaneseCulture);
-
-        return dateString;
+        return date.ToString("gy年M月", japaneseCulture);
     }
 
     public static string GetJapaneseEraYear(DateTime date)
     {
         // Format the date using the Japanese era calendar
-        var dateString = date.ToString("gy年", japaneseCulture);
-
-        return dateString;
+        return date.ToString("gy年", japaneseCulture);
     }
 }

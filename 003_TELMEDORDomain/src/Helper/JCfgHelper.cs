@@ -52,8 +52,7 @@ namespace TELMEDOR.Domain.Helper
         {
             // Returns null for a missing key; the typed getters below pass null on to the
             // extension converters.
-            string result = ConfigurationManager.AppSettings[key];
-            return result;
+            return ConfigurationManager.AppSettings[key];
         }
         /// <summary>
         /// 指定のキーの設定値を取得し、Integerに変換して返します。
@@ -62,8 +61,7 @@ namespace TELMEDOR.Domain.Helper
         /// <returns></returns>
         public Int32 GetInteger(string key)
         {
-            string strResult = ConfigurationManager.AppSettings[key];
-            return strResult.ToInteger();
+            return ConfigurationManager.AppSettings[key].ToInteger();
         }
         /// <summary>
         /// 指定のキーの設定値を取得し、Longに変換して返します。
@@ -72,8 +70,7 @@ namespace TELMEDOR.Domain.Helper
         /// <returns></returns>
         public Int64 GetLong(string key)
         {
-            string strResult = ConfigurationManager.AppSettings[key];
-            return strResult.ToLong();
+            return ConfigurationManager.AppSettings[key].ToLong();
         }
         /// <summary>
         /// 指定のキーの設定値を取得し、Decimalに変換して返します。
@@ -82,8 +79,7 @@ namespace TELMEDOR.Domain.Helper
         /// <returns></returns>
         public Decimal GetDecimal(string key)
         {
-            string strResult = ConfigurationManager.AppSettings[key];
-            return strResult.ToDecimal();
+            return ConfigurationManager.AppSettings[key].ToDecimal();
         }
         /// <summary>
         /// 指定のキーの設定値を取得し、Booleanに変換して返します。
@@ -92,8 +88,7 @@ namespace TELMEDOR.Domain.Helper
         /// <returns></returns>
         public bool GetBoolean(string key)
         {
-            string strResult = ConfigurationManager.AppSettings[key];
-            return strResult.ToBoolean();
+            return ConfigurationManager.AppSettings[key].ToBoolean();
         }
     }
 }
