@@ -10,7 +10,7 @@ using Xunit;
 namespace TELMEDOR.Tests;
 
 /// <summary>
-/// Job 16: mail through the SES stand-in (mail-drop folder) and push through the real SNS client
+/// Mail through the SES stand-in (mail-drop folder) and push through the real SNS client
 /// against the SNS stand-in (stubs/SnsServer on 127.0.0.1:4575, started by scripts/test.sh).
 /// </summary>
 public class AmazonServiceTests
